@@ -1,0 +1,10 @@
+using UnityEngine;
+
+public class UserInterface : MonoBehaviour {
+
+	public bool transitionActive;
+
+	public void endTransition() {
+		transitionActive = false;
+	}
+}
