@@ -12,8 +12,6 @@ public class TransitionAnim : MonoBehaviour {
     public GameObject titleGameObject;
 
 
-    public TransitionAnim() { }
-
     public void startTransition(Action callBack)
     {
         Utils.setVisible(this.gameObject, true);
