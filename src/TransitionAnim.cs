@@ -1,11 +1,6 @@
 using System;
 using UnityEngine;
 
-
-
-
-
-
 public class TransitionAnim : MonoBehaviour {
 
     public GameObject backGameObject;
