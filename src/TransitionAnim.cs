@@ -18,7 +18,7 @@ public class TransitionAnim : MonoBehaviour {
         Utils.SetAlpha(backGameObject,0.0f);
         Utils.DisableTween(backGameObject);
 
-        Utils.playTween(backGameObject, true, (gg)=> {
+        Utils.playTween(backGameObject, true, (go)=> {
             print("Transition 1");
             titleGameObject.SetActive(true);
             // The callback runs 0.3 seconds of unscaled time after the title appears, not when the
@@ -40,7 +40,7 @@ public class TransitionAnim : MonoBehaviour {
             titleGameObject.SetActive(false);
         });
 
-        Utils.playTween(backGameObject, false, (gg) =>
+        Utils.playTween(backGameObject, false, (go) =>
         {
             print("Transition 4");
             // The interface hears of the end only after the fade-out finishes.
